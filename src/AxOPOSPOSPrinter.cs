@@ -8,7 +8,6 @@ namespace AxOposPOSPrinter_CCO
 	/// </summary>
 	public class AxOPOSPOSPrinter : AxHost
 	{
-		private AxOPOSPOSPrinterEventMulticaster eventMulticaster;
 		private AxHost.ConnectionPointCookie cookie;
 
 		public event _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
@@ -25,8 +24,8 @@ namespace AxOposPOSPrinter_CCO
 		/// </summary>
 		protected override void CreateSink()
 		{
-			this.eventMulticaster = new AxOPOSPOSPrinterEventMulticaster(this);
-			this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(_IOPOSPOSPrinterEvents));
+			AxOPOSPOSPrinterEventMulticaster eventMulticaster = new AxOPOSPOSPrinterEventMulticaster(this);
+			this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), eventMulticaster, typeof(_IOPOSPOSPrinterEvents));
 		}
 
 		protected override void DetachSink()

@@ -37,8 +37,8 @@ namespace AxOposPOSPrinter_CCO
 		{
 			_IOPOSPOSPrinterEvents_ErrorEventEvent e = new _IOPOSPOSPrinterEvents_ErrorEventEvent(resultCode, resultCodeExtended, errorLocus, pErrorResponse);
 			parent.RaiseOnErrorEvent(parent, e);
-				// Without this copy, any change a handler makes to the response is lost.
-				pErrorResponse = e.pErrorResponse;
+			// Without this copy, any change a handler makes to the response is lost.
+			pErrorResponse = e.pErrorResponse;
 		}
 
 		/// <summary>
@@ -49,8 +49,8 @@ namespace AxOposPOSPrinter_CCO
 		{
 			_IOPOSPOSPrinterEvents_DirectIOEventEvent e = new _IOPOSPOSPrinterEvents_DirectIOEventEvent(eventNumber, pData, pString);
 			parent.RaiseOnDirectIOEvent(parent, e);
-				pData = e.pData;
-				pString = e.pString;
+			pData = e.pData;
+			pString = e.pString;
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using OposPOSPrinter_CCO;
 
 namespace AxOposPOSPrinter_CCO
